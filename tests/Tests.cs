@@ -53,4 +53,20 @@ public class Tests {
 		menu.yes ();
 		Assert.False (Application.isPlaying);
 	}
+
+	[Fact]
+	public void HighScoresAreListedBestFirstAndOnlyTheBestTen () {
+		HighScore table = new HighScore ();
+		table.SaveHighScore ("Ann", 120);
+		table.SaveHighScore ("Bob", 80);
+		table.SaveHighScore ("Cy", 200);
+		Call (table, "Start");
+		Assert.Matches ("Cy .*\n.*Ann .*\n.*Bob ", output.ToString ());
+		for (int i = 1; i <= 8; i++)
+			table.SaveHighScore ("P" + i, 100);
+		output.GetStringBuilder ().Clear ();
+		Call (table, "Start");
+		Assert.Contains ("P8 ", output.ToString ());
+		Assert.DoesNotContain ("Bob ", output.ToString ());
+	}
 }

@@ -20,7 +20,7 @@ public class HighScore : MonoBehaviour {
 	
 	}
 
-	void SaveHighScore(string name, int score){
+	public void SaveHighScore(string name, int score){
 		List<Scores> _scores = new List<Scores> ();
 
 		for (int i = 1; i <= 10; i++) {
@@ -34,7 +34,7 @@ public class HighScore : MonoBehaviour {
 			}
 		}
 
-		if (_scores.Count == 0) {
+		if (_scores.Count == 0 || _scores.Count < 10 && score <= _scores [_scores.Count - 1].score) {
 			Scores s = new Scores ();
 			s.name = name;
 			s.score = score;
