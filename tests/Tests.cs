@@ -37,7 +37,7 @@ public class Tests {
 	}
 
 	[Fact]
-	public void EscapeTogglesTheQuitDialogAndYesQuits () {
+	public void EscapeTogglesTheQuitDialogMoreOpensTheStoreAndYesQuits () {
 		mainmenu menu = new mainmenu ();
 		menu.quitdialog = new GameObject ();
 		Input.keyDown = KeyCode.Escape;
@@ -50,6 +50,8 @@ public class Tests {
 		Assert.True (menu.quitdialog.activeSelf);
 		menu.no ();
 		Assert.False (menu.quitdialog.activeSelf);
+		menu.more ();
+		Assert.Contains ("market://search?q=pub:Zaldadex", output.ToString ());
 		menu.yes ();
 		Assert.False (Application.isPlaying);
 	}

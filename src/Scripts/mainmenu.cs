@@ -53,6 +53,7 @@ public class mainmenu : MonoBehaviour {
 		Application.Quit ();
 	}
 	public void more(){
+		Application.OpenURL ("market://search?q=pub:Zaldadex");
 	}
 	public void no(){
 		quitdialog.SetActive(false);
