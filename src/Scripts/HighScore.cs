@@ -8,7 +8,6 @@ public class HighScore : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		_scores = new List<Scores>();
 		_scores = GetHighScore ();
 		for (int i = 0; i < _scores.Count; i++) {
 			print ("Name: "+_scores[i].name+"           Score: "+_scores[i].score);
@@ -25,10 +24,10 @@ public class HighScore : MonoBehaviour {
 
 		for (int i = 1; i <= 10; i++) {
 			if (PlayerPrefs.HasKey ("HighScore" + i + "score")) {
-				Scores scoa = new Scores ();
-				scoa.score = PlayerPrefs.GetInt ("HighScore" + i + "score");
-				scoa.name = PlayerPrefs.GetString ("HighScore" + i + "name");
-				_scores.Add (scoa);
+				Scores s = new Scores ();
+				s.score = PlayerPrefs.GetInt ("HighScore" + i + "score");
+				s.name = PlayerPrefs.GetString ("HighScore" + i + "name");
+				_scores.Add (s);
 			} else {
 				break;
 			}
