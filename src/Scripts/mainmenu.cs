@@ -15,7 +15,6 @@ public class mainmenu : MonoBehaviour {
 
 	public void soundOnButtonMethod(){
 		
-		string isVolume = PlayerPrefs.GetString ("isVolume");
 		PlayerPrefs.SetString ("isVolume", "off");
 		AudioListener.volume = 0;
 
@@ -24,7 +23,6 @@ public class mainmenu : MonoBehaviour {
 	
 	public void soundOffButtonMethod(){
 		
-		string isVolume = PlayerPrefs.GetString ("isVolume");
 		PlayerPrefs.SetString ("isVolume", "on");
 		AudioListener.volume = 1;
 		
@@ -34,7 +32,7 @@ public class mainmenu : MonoBehaviour {
 	void Update () {
 
 		if (Input.GetKeyDown (KeyCode.Escape)) {
-			isQuit =! isQuit;
+			isQuit = !isQuit;
 			if(isQuit){
 				quitdialog.SetActive(true);
 			}else{
